@@ -79,4 +79,15 @@ public class ScriptTests
         link.AddComponent<LaunchURL>().URL = "https://example.org";
         Assert.Equal("Application.OpenURL(https://example.org)", Send(link, "OnMouseDown"));
     }
+
+    [Fact]
+    public void MainMenuShowsTheScriptureThatWasChosen()
+    {
+        var menu = new GameObject("scripture");
+        var shown = menu.AddComponent<GUITexture>();
+        var scripture = menu.AddComponent<RandomScripture>();
+        var number = Send(menu, "Start").Replace("Random chose ", "");
+        Assert.Equal("MainMenu_Scriptures_" + number, shown.texture.name);
+        Assert.All(scripture.ScriptureTextures, path => Assert.NotNull(Resources.Load<Texture2D>(path)));
+    }
 }
