@@ -26,7 +26,7 @@ prevPage.Pagesetup = setup;
 prevPage.PicPage = page;
 
 var buttons = new[] { read, link, next, prev }.ToDictionary(button => button.name);
-foreach (var sceneObject in buttons.Values.Append(scripture).Append(setup.gameObject).Append(page.gameObject))
+foreach (var sceneObject in new[] { scripture, read, link, setup.gameObject, page.gameObject, next, prev })
 {
     sceneObject.SendMessage("Start");
 }
